@@ -17,6 +17,7 @@ namespace nt6srccfg.Tests
         public Form1Tests()
         {
             Registry.CurrentUser.DeleteSubKeyTree(Screensavers, false);
+            language.Culture = null;
         }
 
         static Form1 Open()
@@ -167,6 +168,22 @@ namespace nt6srccfg.Tests
             assertRefused(() => new RegMystifyClass().SetMystifySetting(MystifySettings.SpanMultiMon, 2), "SpanMultiMon", "0..1");
             assertRefused(() => new RegAuroraClass().SetAuroraSetting(AuroraSettings.Brightness, 999999999), "Brightness", "1000000000..1050000000");
             Assert.Null(Registry.CurrentUser.OpenSubKey(Screensavers));
+        }
+    
+        [Fact]
+        public void PickingALanguageSwitchesTheWholeWindow()
+        {
+            using (var form = Open())
+            {
+                var names = new[] { "tpAurora", "btnSaveSettings", "grpSphereRadius", "chkBlur" };
+                var combo = (ComboBox)Find(form, "cbLanguage");
+                combo.SelectedIndex = 1;
+                Assert.Equal("Настройка заставок", form.Text);
+                Assert.Equal(new[] { "Сияние", "Сохранить", "Радиус сфер", "Размытие" }, Array.ConvertAll(names, n => Find(form, n).Text));
+                combo.SelectedIndex = 0;
+                Assert.Equal("Screensaver Configuration", form.Text);
+                Assert.Equal(new[] { "Aurora", "Save Settings", "Sphere radius", "Blur" }, Array.ConvertAll(names, n => Find(form, n).Text));
+            }
         }
     }
 }

@@ -76,6 +76,8 @@ namespace nt6srccfg
             this.tbauSpeed = new System.Windows.Forms.TrackBar();
             this.chkauSpanMultiMon = new System.Windows.Forms.CheckBox();
             this.chkauAllScreensSame = new System.Windows.Forms.CheckBox();
+            this.lblLanguage = new System.Windows.Forms.Label();
+            this.cbLanguage = new System.Windows.Forms.ComboBox();
             this.btnSaveSettings = new System.Windows.Forms.Button();
             this.btnRestoreDefaults = new System.Windows.Forms.Button();
             this.tabControl1.SuspendLayout();
@@ -459,7 +461,27 @@ namespace nt6srccfg
             // 
             // tpLang
             // 
+            this.tpLang.Controls.Add(this.lblLanguage);
+            this.tpLang.Controls.Add(this.cbLanguage);
             this.tpLang.Name = "tpLang";
+            // 
+            // lblLanguage
+            // 
+            this.lblLanguage.AutoSize = true;
+            this.lblLanguage.Location = new System.Drawing.Point(12, 15);
+            this.lblLanguage.Name = "lblLanguage";
+            // 
+            // cbLanguage
+            // 
+            this.cbLanguage.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbLanguage.Items.AddRange(new object[] {
+            "English",
+            "Русский"});
+            this.cbLanguage.Location = new System.Drawing.Point(120, 12);
+            this.cbLanguage.Name = "cbLanguage";
+            this.cbLanguage.Size = new System.Drawing.Size(160, 21);
+            this.cbLanguage.TabIndex = 0;
+            this.cbLanguage.SelectedIndexChanged += new System.EventHandler(this.cbLanguage_SelectedIndexChanged);
             // 
             // btnSaveSettings
             // 
@@ -543,6 +565,8 @@ namespace nt6srccfg
         private System.Windows.Forms.TrackBar tbauSpeed;
         private System.Windows.Forms.CheckBox chkauSpanMultiMon;
         private System.Windows.Forms.CheckBox chkauAllScreensSame;
+        private System.Windows.Forms.Label lblLanguage;
+        private System.Windows.Forms.ComboBox cbLanguage;
         private System.Windows.Forms.Button btnSaveSettings;
         private System.Windows.Forms.Button btnRestoreDefaults;
     }

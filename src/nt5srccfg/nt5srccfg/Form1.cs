@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Windows.Forms;
 using static nt6srccfg.RegAuroraClass;
 using static nt6srccfg.RegBubblesClass;
@@ -62,6 +63,14 @@ namespace nt6srccfg
             grpauSpeed.Text = language.grpauSpeed;
             chkauSpanMultiMon.Text = language.chkauSpanMultiMon;
             chkauAllScreensSame.Text = language.chkauAllScreensSame;
+
+            lblLanguage.Text = language.lblLanguage;
+        }
+
+        private void cbLanguage_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            language.Culture = (cbLanguage.SelectedIndex == 1) ? new CultureInfo("ru") : CultureInfo.InvariantCulture;
+            SetLanguage();
         }
 
         private void LoadSettings()
