@@ -86,12 +86,12 @@ namespace nt6srccfg
             tbSphereRadius.Value = bubbles.GetBubbleSetting(BubbleSettings.Radius);
             tbSphereDensity.Value = bubbles.GetBubbleSetting(BubbleSettings.SphereDensity);
 
-            tbCameraFOV.Value = ribbons.GetBubbleSetting(RibbonSettings.CameraFOV);
-            tbRibbonWidth.Value = ribbons.GetBubbleSetting(RibbonSettings.RibbonWidth);
-            tbNumRibbons.Value = ribbons.GetBubbleSetting(RibbonSettings.NumRibbons);
-            chkBlur.Checked = ribbons.GetBubbleSetting(RibbonSettings.Blur) == 1;
-            chkrbSpanMultiMon.Checked = ribbons.GetBubbleSetting(RibbonSettings.SpanMultiMon) == 1;
-            chkrbAllScreensSame.Checked = ribbons.GetBubbleSetting(RibbonSettings.AllScreensSame) == 1;
+            tbCameraFOV.Value = ribbons.GetRibbonSetting(RibbonSettings.CameraFOV);
+            tbRibbonWidth.Value = ribbons.GetRibbonSetting(RibbonSettings.RibbonWidth);
+            tbNumRibbons.Value = ribbons.GetRibbonSetting(RibbonSettings.NumRibbons);
+            chkBlur.Checked = ribbons.GetRibbonSetting(RibbonSettings.Blur) == 1;
+            chkrbSpanMultiMon.Checked = ribbons.GetRibbonSetting(RibbonSettings.SpanMultiMon) == 1;
+            chkrbAllScreensSame.Checked = ribbons.GetRibbonSetting(RibbonSettings.AllScreensSame) == 1;
 
             tbmsCameraFOV.Value = mystify.GetMystifySetting(MystifySettings.CameraFOV);
             tbLineWidth.Value = mystify.GetMystifySetting(MystifySettings.LineWidth);

@@ -42,11 +42,11 @@ namespace nt6srccfg
             if (rk != null) rk.Close();
             return WhatVal;
         }
-        public bool SetMystifySetting(MystifySettings rbs, int NewValue)
+        public bool SetMystifySetting(MystifySettings mss, int NewValue)
         {
             bool retval = true;
             int MinValue = -1, MaxValue = -1;
-            switch (rbs)
+            switch (mss)
             {
                 case MystifySettings.SpanMultiMon:
                 case MystifySettings.AllScreensSame:
@@ -57,13 +57,13 @@ namespace nt6srccfg
             }
             if ((NewValue > MaxValue) || (NewValue < MinValue))
             {
-                string foo = "Invalid value for " + rbs.ToString() + "=" + NewValue + "\nIt must be in (" + MinValue + ".." + MaxValue + ")";
+                string foo = "Invalid value for " + mss.ToString() + "=" + NewValue + "\nIt must be in (" + MinValue + ".." + MaxValue + ")";
                 throw new Exception(foo);
             }
 
             RegistryKey rkbase = Registry.CurrentUser;
             RegistryKey rk = rkbase.CreateSubKey(keyname);
-            rk.SetValue(rbs.ToString(), NewValue);
+            rk.SetValue(mss.ToString(), NewValue);
             rk.Close();
             rkbase.Close();
             return retval;

@@ -20,7 +20,7 @@ namespace nt6srccfg
             rk.Close();
             rkbase.Close();
         }
-        public int GetBubbleSetting(RibbonSettings rbs)
+        public int GetRibbonSetting(RibbonSettings rbs)
         {
             RegistryKey rkbase = Registry.CurrentUser;
             RegistryKey rk = rkbase.OpenSubKey(keyname);

@@ -103,7 +103,7 @@ namespace nt6srccfg.Tests
         [Fact]
         public void RibbonsTabSaves()
         {
-            Func<RibbonSettings, Func<int>> read = s => () => new RegRibbonsClass().GetBubbleSetting(s);
+            Func<RibbonSettings, Func<int>> read = s => () => new RegRibbonsClass().GetRibbonSetting(s);
             AssertTabSaves(("tbCameraFOV", read(RibbonSettings.CameraFOV)), ("tbRibbonWidth", read(RibbonSettings.RibbonWidth)),
                 ("tbNumRibbons", read(RibbonSettings.NumRibbons)), ("chkBlur", read(RibbonSettings.Blur)),
                 ("chkrbSpanMultiMon", read(RibbonSettings.SpanMultiMon)), ("chkrbAllScreensSame", read(RibbonSettings.AllScreensSame)));
@@ -149,7 +149,7 @@ namespace nt6srccfg.Tests
         public void GetWithNothingStoredReturnsTheDefault()
         {
             Assert.Equal(1119613260, new RegBubblesClass().GetBubbleSetting(BubbleSettings.Radius));
-            Assert.Equal(10, new RegRibbonsClass().GetBubbleSetting(RibbonSettings.NumRibbons));
+            Assert.Equal(10, new RegRibbonsClass().GetRibbonSetting(RibbonSettings.NumRibbons));
             Assert.Equal(1040000000, new RegMystifyClass().GetMystifySetting(MystifySettings.LineWidth));
             Assert.Equal(864640884, new RegAuroraClass().GetAuroraSetting(AuroraSettings.Amplitude));
         }
