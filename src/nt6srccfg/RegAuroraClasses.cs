@@ -45,7 +45,6 @@ namespace nt6srccfg
         }
         public bool SetAuroraSetting(AuroraSettings aus, int NewValue)
         {
-            bool retval = true;
             int MinValue = -1, MaxValue = -1;
             switch (aus)
             {
@@ -59,8 +58,7 @@ namespace nt6srccfg
             }
             if ((NewValue > MaxValue) || (NewValue < MinValue))
             {
-                string foo = "Invalid value for " + aus.ToString() + "=" + NewValue + "\nIt must be in (" + MinValue + ".." + MaxValue + ")";
-                throw new Exception(foo);
+                throw new Exception("Invalid value for " + aus.ToString() + "=" + NewValue + "\nIt must be in (" + MinValue + ".." + MaxValue + ")");
             }
 
             RegistryKey rkbase = Registry.CurrentUser;
@@ -68,7 +66,7 @@ namespace nt6srccfg
             rk.SetValue(aus.ToString(), NewValue);
             rk.Close();
             rkbase.Close();
-            return retval;
+            return true;
         }
     }
 }

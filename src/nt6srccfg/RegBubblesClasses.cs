@@ -35,7 +35,6 @@ namespace nt6srccfg
         }
         public bool SetBubbleSetting(BubbleSettings bbs, int NewValue)
         {
-            bool retval = true;
             int MinValue = -1, MaxValue = -1;
             switch (bbs)
             {
@@ -53,8 +52,7 @@ namespace nt6srccfg
             }
             if ((NewValue > MaxValue) || (NewValue < MinValue))
             {
-                string foo = "Invalid value for " + bbs.ToString() + "\nIt must be in (" + MinValue + ".." + MaxValue + ")";
-                throw new Exception (foo);
+                throw new Exception("Invalid value for " + bbs.ToString() + "\nIt must be in (" + MinValue + ".." + MaxValue + ")");
             }
 
             RegistryKey rkbase = Registry.CurrentUser;
@@ -62,7 +60,7 @@ namespace nt6srccfg
             rk.SetValue(bbs.ToString(),NewValue);
             rk.Close();
             rkbase.Close();
-            return retval;
+            return true;
         }
         public void ResetToDefault()
         {

@@ -44,7 +44,6 @@ namespace nt6srccfg
         }
         public bool SetMystifySetting(MystifySettings mss, int NewValue)
         {
-            bool retval = true;
             int MinValue = -1, MaxValue = -1;
             switch (mss)
             {
@@ -57,8 +56,7 @@ namespace nt6srccfg
             }
             if ((NewValue > MaxValue) || (NewValue < MinValue))
             {
-                string foo = "Invalid value for " + mss.ToString() + "=" + NewValue + "\nIt must be in (" + MinValue + ".." + MaxValue + ")";
-                throw new Exception(foo);
+                throw new Exception("Invalid value for " + mss.ToString() + "=" + NewValue + "\nIt must be in (" + MinValue + ".." + MaxValue + ")");
             }
 
             RegistryKey rkbase = Registry.CurrentUser;
@@ -66,7 +64,7 @@ namespace nt6srccfg
             rk.SetValue(mss.ToString(), NewValue);
             rk.Close();
             rkbase.Close();
-            return retval;
+            return true;
         }
     }
 }

@@ -44,7 +44,6 @@ namespace nt6srccfg
         }
         public bool SetRibbonSetting(RibbonSettings rbs, int NewValue)
         {
-            bool retval = true;
             int MinValue = -1, MaxValue = -1;
             switch (rbs)
             {
@@ -58,8 +57,7 @@ namespace nt6srccfg
             }
             if ((NewValue > MaxValue) || (NewValue < MinValue))
             {
-                string foo = "Invalid value for " + rbs.ToString() + "=" + NewValue + "\nIt must be in (" + MinValue + ".." + MaxValue + ")";
-                throw new Exception(foo);
+                throw new Exception("Invalid value for " + rbs.ToString() + "=" + NewValue + "\nIt must be in (" + MinValue + ".." + MaxValue + ")");
             }
 
             RegistryKey rkbase = Registry.CurrentUser;
@@ -67,7 +65,7 @@ namespace nt6srccfg
             rk.SetValue(rbs.ToString(), NewValue);
             rk.Close();
             rkbase.Close();
-            return retval;
+            return true;
         }
     }
 }
